@@ -59,13 +59,11 @@ namespace SharepointErrorReadingFileRepairTool
                 File.Copy(txtURL.Text, txtURL.Text + ".bak", true);
 
                 lstLog.Items.Add("saving file....");
-                // ErrInfo is passed by value here, so a failed save shows only in the return
-                // value.
-                SaveTextToFile(strFinal, txtURL.Text, ErrInfo);
+                SaveTextToFile(strFinal, txtURL.Text, ref ErrInfo);
 
 
-                // perform a second pass to rexplace malformed
-                if (bSecondPass)
+                // perform a second pass to rexplace malformed, only after a successful save
+                if (bSecondPass & ErrInfo == "")
                 {
                     lstLog.Items.Add("Doing Second pass ....");
                     // Cleared before the reread. If the reread still finds the encoded break, the
@@ -77,7 +75,7 @@ namespace SharepointErrorReadingFileRepairTool
                     if (ErrInfo == "")
                     {
                         lstLog.Items.Add("saving file again....");
-                        SaveTextToFile(strFinal, txtURL.Text, ErrInfo);
+                        SaveTextToFile(strFinal, txtURL.Text, ref ErrInfo);
                     }
                     else
                     {
@@ -85,8 +83,15 @@ namespace SharepointErrorReadingFileRepairTool
                     }
                 }
 
-                lstLog.Items.Add("Success! The file is Repaired.");
-                lstLog.Items.Add("Remember to upload it, if it is local file system.");
+                if (ErrInfo == "")
+                {
+                    lstLog.Items.Add("Success! The file is Repaired.");
+                    lstLog.Items.Add("Remember to upload it, if it is local file system.");
+                }
+                else
+                {
+                    lstLog.Items.Add("Error." + ErrInfo + "");
+                }
             }
             else
             {
@@ -176,7 +181,7 @@ namespace SharepointErrorReadingFileRepairTool
         /// <param name="strData">Text to save</param>
         /// <param name="FullPath">Full path and name of text file.</param>
         /// <returns>true if successfull</returns>
-        public bool SaveTextToFile(string strData, string FullPath, string ErrInfo = "")
+        public bool SaveTextToFile(string strData, string FullPath, [Optional] [DefaultParameterValue("")] ref string ErrInfo)
         {
             bool bAns = false;
             try

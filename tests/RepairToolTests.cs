@@ -85,6 +85,21 @@ namespace SharepointErrorReadingFileRepairTool.Tests
         }
 
         [Fact]
+        public void RepairOfALockedFileLogsTheSaveErrorNotSuccess()
+        {
+            string path = Path.Combine(dir, "page.aspx");
+            File.WriteAllText(path, "a&amp;#xD;&amp;#xA;b\r\n");
+
+            string[] log;
+            using (new FileStream(path, FileMode.Open, FileAccess.Read, FileShare.Read))
+                log = Repair(path);
+
+            Assert.StartsWith("Error.", log.Last());
+            Assert.DoesNotContain("Doing Second pass ....", log);
+            Assert.DoesNotContain("Success! The file is Repaired.", log);
+        }
+
+        [Fact]
         public void GetFileContentsReturnsTheTextOrNullWithErrInfo()
         {
             string path = Path.Combine(dir, "page.aspx");
