@@ -188,9 +188,9 @@ namespace SharepointErrorReadingFileRepairTool
             {
                 // StreamWriter without an encoding argument writes UTF-8 and replaces the whole
                 // file.
-                var objReader = new StreamWriter(FullPath);
-                objReader.Write(strData);
-                objReader.Close();
+                var objWriter = new StreamWriter(FullPath);
+                objWriter.Write(strData);
+                objWriter.Close();
                 bAns = true;
             }
             catch (Exception ex)
