@@ -203,17 +203,17 @@ namespace SharepointErrorReadingFileRepairTool
 
         private void LinkLabel2_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
         {
-            var result = System.Diagnostics.Process.Start("http://www.toolauthor.example");
+            System.Diagnostics.Process.Start("http://www.toolauthor.example");
         }
 
         private void LinkLabel3_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
         {
-            var result = System.Diagnostics.Process.Start("http://filerepair-project.example/");
+            System.Diagnostics.Process.Start("http://filerepair-project.example/");
         }
 
         private void LinkLabel1_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
         {
-            var result = System.Diagnostics.Process.Start("http://repairblog.example");
+            System.Diagnostics.Process.Start("http://repairblog.example");
         }
     }
 }
